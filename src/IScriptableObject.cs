@@ -1,0 +1,2 @@
+// The project's scriptable objects; none is in this part.
+namespace IScriptableObject { }
