@@ -20,10 +20,6 @@ public class CoroutineManager : SinglentonMonoBehaviour<CoroutineManager>
         return StartCoroutine(runAction(action, ticks));
     }
 
-    /// <summary>
-    /// Despite the overload, this waits in real time, so it still fires while timeScale is zero,
-    /// same as RunActionNonDeltaTime.
-    /// </summary>
     public Coroutine RunAction(Action action, float timeDelay) {
         return StartCoroutine(runAction(action, timeDelay));
     }
@@ -57,7 +53,7 @@ public class CoroutineManager : SinglentonMonoBehaviour<CoroutineManager>
     }
 
     IEnumerator runAction(Action action, float timeDelay) {
-        yield return new WaitForSecondsRealtime(timeDelay);
+        yield return new WaitForSeconds(timeDelay);
         action?.Invoke();
     }
 

@@ -51,6 +51,15 @@ public abstract class CustomYieldInstruction
     public abstract bool keepWaiting { get; }
 }
 
+public class WaitForSeconds : CustomYieldInstruction
+{
+    float end = Time.time;
+
+    public WaitForSeconds(float time) { end += time; }
+
+    public override bool keepWaiting => Time.time < end;
+}
+
 public class WaitForSecondsRealtime : CustomYieldInstruction
 {
     float end = Time.realtimeSinceStartup;
@@ -62,11 +71,12 @@ public class WaitForSecondsRealtime : CustomYieldInstruction
 
 public static class Time
 {
-    public static float realtimeSinceStartup;
+    public static float realtimeSinceStartup, time, timeScale = 1;
 
     // Plays a frame that took the given real seconds.
     public static void Frame(float seconds) {
         realtimeSinceStartup += seconds;
+        time += seconds * timeScale;
         var coroutines = Coroutine.running.ToArray();
         foreach (var component in MonoBehaviour.all.ToArray()) {
             component.Send(component.started ? "Update" : "Start");

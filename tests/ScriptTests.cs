@@ -19,12 +19,17 @@ public class ScriptTests
         int fired = 0;
         manager.RunAction(() => fired++, 0L);
         manager.RunAction(() => fired++, 2L);
-        manager.RunAction(() => fired++, 1f);
+        Time.timeScale = 0;
+        manager.RunAction(() => fired += 10, 1f);
+        manager.RunActionNonDeltaTime(() => fired += 100, 1f);
         Assert.Equal(1, fired);
         Time.Frame(0.6f);
         Assert.Equal(1, fired);
         Time.Frame(0.6f);
-        Assert.Equal(3, fired);
+        Assert.Equal(102, fired);
+        Time.timeScale = 1;
+        Time.Frame(1);
+        Assert.Equal(112, fired);
     }
 
     [Fact]
