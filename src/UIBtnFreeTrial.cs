@@ -8,7 +8,7 @@ public class UIBtnFreeTrial : MonoBehaviour
     // Use this for initialization
     void Start()
     {
-
+        StartCoroutine(CheckFreeTrial());
     }
     /// <summary>
     /// Waits one real-time second, unaffected by Time.timeScale, then ends.
